@@ -10,6 +10,9 @@ namespace MediaButtons
 {
 	public partial class UserControl1 : System.Windows.Forms.Button
 	{
+        bool playing;
+        Bitmap bmpPlay, bmpStop;
+
         public bool IsPlaying
         {
             get{ return playing; }
