@@ -59,10 +59,14 @@ namespace MediaButtons
             // Resource names take the default namespace plus file name, so renaming the namespace
             // or the bitmaps makes the stream null and the load fails.
             str = asm.GetManifestResourceStream("MediaButtons.play.bmp");
-            bmpPlay = new Bitmap(Image.FromStream(str));
+            using (str)
+            using (Image img = Image.FromStream(str))
+                bmpPlay = new Bitmap(img);
 
             str = asm.GetManifestResourceStream("MediaButtons.stop.bmp");
-            bmpStop = new Bitmap(Image.FromStream(str));
+            using (str)
+            using (Image img = Image.FromStream(str))
+                bmpStop = new Bitmap(img);
 		}
 
 		/// <summary>
@@ -76,6 +80,8 @@ namespace MediaButtons
 				{
 					components.Dispose();
 				}
+				bmpPlay.Dispose();
+				bmpStop.Dispose();
 			}
 			base.Dispose( disposing );
 		}
